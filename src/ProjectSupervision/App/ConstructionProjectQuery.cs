@@ -1,6 +1,7 @@
 using System;
 using Iesi.Collections;
 using Iesi.Collections.Generic;
+using Records;
 
 namespace ProjectSupervision.App
 {

@@ -1,4 +1,5 @@
 using System;
+using Records;
 
 
 namespace ProjectSupervision.App

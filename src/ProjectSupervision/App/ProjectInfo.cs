@@ -1,5 +1,6 @@
 using System;
 using Iesi.Collections;
+using Records;
 
 namespace ProjectSupervision.App
 {	

@@ -17,7 +17,7 @@ namespace ProjectSupervision.App
 			this._id = string.Empty;
 			// A new FeeItem is attached by default, but the FeeItem setter accepts null, so the
 			// reference can still become null later.
-			this._sfjlxmid = new FeeItem();
+			this._sfjlxmid = new BRIDARENCxSqbSfjlxmTjb();
 			this._fg = string.Empty;
 			this._xm = string.Empty;
 			this._zc = string.Empty;
@@ -31,7 +31,7 @@ namespace ProjectSupervision.App
 		}
 		#region Private Fields
 		private string _id;
-		private FeeItem _sfjlxmid;
+		private BRIDARENCxSqbSfjlxmTjb _sfjlxmid;
 		private string _fg;
 		private string _xm;
 		private string _zc;
@@ -59,7 +59,7 @@ namespace ProjectSupervision.App
 				_id = value;
 			}
 		}
-		public virtual FeeItem FeeItem
+		public virtual BRIDARENCxSqbSfjlxmTjb FeeItem
 		{
 			get{ return _sfjlxmid; }
 			// No null check here, unlike the Id setter.
