@@ -30,8 +30,7 @@ namespace Records
 			private DonBdLicenceMaterilTestCrop _DonBdLicenceMaterilTestCropList;
 			private DonBdLicenceSafeApp _DonBdLicenceSafeAppList;
 			/// <summary>
-			/// Stays null until assigned. AddDonBdLicenceUnitPro calls Add on it directly, so this
-			/// list must be set before that method is used.
+			/// Created by the constructor, so AddDonBdLicenceUnitPro works at once.
 			/// </summary>
 			private IList<DonBdLicenceUnitPro> _DonBdLicenceUnitProList;
 			private DonSgProLocaleMg _DonSgProLocaleMgList;
@@ -79,6 +78,7 @@ namespace Records
                 // dereferencing null on a fresh instance. _bdlicenceno, _iszjh, _ComID, _Appper,
                 // _lsh and _zmwjbz are not set here and remain null.
                 _id = String.Empty;
+                _DonBdLicenceUnitProList = new List<DonBdLicenceUnitPro>();
                 _proname = String.Empty;
                 _permitno = String.Empty;
                 _protype = String.Empty;
@@ -673,9 +673,8 @@ namespace Records
 			#region Public Methods
 
 			/// <summary>
-			/// Appends to the existing unit list. It throws ArgumentNullException for a null item
-			/// and fails if the list itself has not been assigned yet. Duplicates are not detected,
-			/// and the unit's own back-reference, if any, is not set here.
+			/// Appends to the unit list. It throws ArgumentNullException for a null item.
+			/// Duplicates are not detected, and the unit's own back-reference, if any, is not set here.
 			/// </summary>
 			public virtual void AddDonBdLicenceUnitPro(DonBdLicenceUnitPro obj)
 			{
