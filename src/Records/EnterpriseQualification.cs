@@ -270,7 +270,7 @@ namespace Records
 		public virtual DateTime AwardTime
 		{
 			get{ return _hjsj;}
-			set{ if (DateTime.MinValue.CompareTo(_hjsj) < 0) _hjsj = DateTime.Now; else 
+			set{ if (DateTime.MinValue.CompareTo(value) == 0) _hjsj = DateTime.Now; else 
 			_hjsj = value;}
 		}
 		
@@ -289,14 +289,14 @@ namespace Records
 		public virtual DateTime ClosureStartTime
 		{
 			get{ return _gbqsj;}
-			set{ if (DateTime.MinValue.CompareTo(_gbqsj) < 0) _gbqsj = DateTime.Now; else 
+			set{ if (DateTime.MinValue.CompareTo(value) == 0) _gbqsj = DateTime.Now; else 
 			_gbqsj = value;}
 		}
 		
 		public virtual DateTime ClosureEndTime
 		{
 			get{ return _gbzsj;}
-			set{ if (DateTime.MinValue.CompareTo(_gbzsj) < 0) _gbzsj = DateTime.Now; else 
+			set{ if (DateTime.MinValue.CompareTo(value) == 0) _gbzsj = DateTime.Now; else 
 			_gbzsj = value;}
 		}
 		
@@ -315,7 +315,7 @@ namespace Records
 		public virtual DateTime UndertakeTime
 		{
 			get{ return _cbsj;}
-			set{ if (DateTime.MinValue.CompareTo(_cbsj) < 0) _cbsj = DateTime.Now; else 
+			set{ if (DateTime.MinValue.CompareTo(value) == 0) _cbsj = DateTime.Now; else 
 			_cbsj = value;}
 		}
 		
@@ -334,7 +334,7 @@ namespace Records
 		public virtual DateTime ReviewTime
 		{
 			get{ return _shsj;}
-			set{ if (DateTime.MinValue.CompareTo(_shsj) < 0) _shsj = DateTime.Now; else 
+			set{ if (DateTime.MinValue.CompareTo(value) == 0) _shsj = DateTime.Now; else 
 			_shsj = value;}
 		}
 		
@@ -359,7 +359,7 @@ namespace Records
 		public virtual DateTime CreateDate
 		{
 			get{ return _createDate;}
-			set{ if (DateTime.MinValue.CompareTo(_createDate) < 0) _createDate = DateTime.Now; else 
+			set{ if (DateTime.MinValue.CompareTo(value) == 0) _createDate = DateTime.Now; else 
 			_createDate = value;}
 		}
 		

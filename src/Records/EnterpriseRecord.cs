@@ -332,7 +332,7 @@ namespace Records{
 
     public virtual DateTime PenaltyDate {
     set {
-    if( DateTime.MinValue.CompareTo(_cfrq) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _cfrq = DateTime.Now;
     else
      _cfrq = (value);
@@ -342,7 +342,7 @@ namespace Records{
 
     public virtual DateTime StatusStartTime {
     set {
-    if( DateTime.MinValue.CompareTo(_ztqsj) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _ztqsj = DateTime.Now;
     else
      _ztqsj = (value);
@@ -352,7 +352,7 @@ namespace Records{
 
     public virtual DateTime StatusEndTime {
     set {
-    if( DateTime.MinValue.CompareTo(_ztzsj) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _ztzsj = DateTime.Now;
     else
      _ztzsj = (value);
@@ -362,7 +362,7 @@ namespace Records{
 
     public virtual DateTime ClosingStartTime {
     set {
-    if( DateTime.MinValue.CompareTo(_gbqsj) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _gbqsj = DateTime.Now;
     else
      _gbqsj = (value);
@@ -372,7 +372,7 @@ namespace Records{
 
     public virtual DateTime ClosingEndTime {
     set {
-    if( DateTime.MinValue.CompareTo(_gbzsj) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _gbzsj = DateTime.Now;
     else
      _gbzsj = (value);
@@ -391,7 +391,7 @@ namespace Records{
 
     public virtual DateTime UndertakeTime {
     set {
-    if( DateTime.MinValue.CompareTo(_cbsj) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _cbsj = DateTime.Now;
     else
      _cbsj = (value);
@@ -419,7 +419,7 @@ namespace Records{
 
     public virtual DateTime ReviewTime {
     set {
-    if( DateTime.MinValue.CompareTo(_shsj) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _shsj = DateTime.Now;
     else
      _shsj = (value);
@@ -456,7 +456,7 @@ namespace Records{
 
     public virtual DateTime CreateDate {
     set {
-    if( DateTime.MinValue.CompareTo(_createDate) < 0 )
+    if( DateTime.MinValue.CompareTo(value) == 0 )
      _createDate = DateTime.Now;
     else
      _createDate = (value);

@@ -295,7 +295,7 @@ namespace Records {
             set
             {
                 System.DateTime frist = System.DateTime.MinValue;
-                if (frist.CompareTo(_hjsj) < 0)
+                if (frist.CompareTo(value) == 0)
                     _hjsj = System.DateTime.Now;
                 else
                     _hjsj = value;
@@ -342,7 +342,7 @@ namespace Records {
             set
             {
                 System.DateTime frist = System.DateTime.MinValue;
-                if (frist.CompareTo(_gbqsj) < 0)
+                if (frist.CompareTo(value) == 0)
                     _gbqsj = System.DateTime.Now;
                 else
                     _gbqsj = value;
@@ -358,7 +358,7 @@ namespace Records {
             set
             {
                 System.DateTime frist = System.DateTime.MinValue;
-                if (frist.CompareTo(_gbzsj) < 0)
+                if (frist.CompareTo(value) == 0)
                     _gbzsj = System.DateTime.Now;
                 else
                     _gbzsj = value;
@@ -404,7 +404,7 @@ namespace Records {
             set
             {
                 System.DateTime frist = System.DateTime.MinValue;
-                if (frist.CompareTo(_cbsj) < 0)
+                if (frist.CompareTo(value) == 0)
                     _cbsj = System.DateTime.Now;
                 else
                     _cbsj = value;
@@ -450,7 +450,7 @@ namespace Records {
             set
             {
                 System.DateTime frist = System.DateTime.MinValue;
-                if (frist.CompareTo(_shsj) < 0)
+                if (frist.CompareTo(value) == 0)
                     _shsj = System.DateTime.Now;
                 else
                     _shsj = value;
@@ -512,7 +512,7 @@ namespace Records {
             set
             {
                 System.DateTime frist = System.DateTime.MinValue;
-                if (frist.CompareTo(_createDate) < 0)
+                if (frist.CompareTo(value) == 0)
                     _createDate = System.DateTime.Now;
                 else
                     _createDate = value;

@@ -387,7 +387,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_cfrq) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_cfrq = DateTime.Now;
 				else
 					_cfrq = value;
@@ -401,7 +401,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_ztqsj) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_ztqsj = DateTime.Now;
 				else
 					_ztqsj = value;
@@ -415,7 +415,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_ztzsj) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_ztzsj = DateTime.Now;
 				else
 					_ztzsj = value;
@@ -429,7 +429,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_gbqsj) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_gbqsj = DateTime.Now;
 				else
 					_gbqsj = value;
@@ -443,7 +443,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_gbzsj) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_gbzsj = DateTime.Now;
 				else
 					_gbzsj = value;
@@ -469,7 +469,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_cbsj) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_cbsj = DateTime.Now;
 				else
 					_cbsj = value;
@@ -507,7 +507,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_shsj) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_shsj = DateTime.Now;
 				else
 					_shsj = value;
@@ -558,7 +558,7 @@ namespace Records
 			{
 				var dtMin = DateTime.MinValue;
 
-				if (dtMin.CompareTo(_createDate) < 0)
+				if (dtMin.CompareTo(value) == 0)
 					_createDate = DateTime.Now;
 				else
 					_createDate = value;

@@ -99,7 +99,7 @@ namespace Supervision.SysAdmin
             {
                 if (value != null && value.Length > 50)
                 {
-                    throw new ArgumentOutOfRangeException("Invalid value for Text", value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Sign", value, value.ToString());
                 }
                 _sign = value;
             }
