@@ -64,10 +64,9 @@ namespace Records
 			_wjdz = string.Empty;
 			_wjmc = string.Empty;
 			_bdbm = string.Empty;
-			// DepositDeadline starts as DateTime.MinValue rather than null, so HasValue is true on
-			// a new instance. Code that treats null as unset will read this default as a real
-			// date.
-			_bzjjsrq = new DateTime?(DateTime.MinValue);
+			// DepositDeadline starts as null, so HasValue is false on a new instance until a
+			// deadline is set.
+			_bzjjsrq = default(DateTime?);
 			_jnje = 0;
 		}
 		#endregion

@@ -99,6 +99,7 @@ namespace Supervision.Tests
 			publication.PublicationNoticeList = new PublicationNotice { Id = "PN1", Baseid = publication };
 
 			Assert.Equal(tender.BidNumber, contract.BidNumber);
+			Assert.Null(announcement.DepositDeadline);
 			Assert.Same(publication, publication.PublicationNoticeList.Baseid);
 			Assert.Equal(publication, new ProjectPublication { Id = "P1" });
 		}
