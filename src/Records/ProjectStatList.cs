@@ -249,10 +249,10 @@ namespace Records
 		public override int GetHashCode()
 		{
 			
-			// 27 ^ 57 is 34, so the result is 34 ^ _id.GetHashCode(). Equal Ids always give equal
-			// hashes, matching Equals.
+			// 27 ^ 57 is 34, so the result is 34 ^ the Id's hash code (0 for a null Id). Equal Ids
+			// always give equal hashes, matching Equals.
 			int hash = 57; 
-			hash = 27 ^ hash ^ _id.GetHashCode();
+			hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
 		
 			return hash;
 		}

@@ -138,6 +138,7 @@ namespace Supervision.Tests
 			Assert.Equal(6, sites.Count);
 			Assert.Contains(new CivilizedSite { Id = "G1" }, sites);
 			Assert.Contains(new DMNXMInfo { Id = "G1" }, sites);
+			Assert.Contains(new ProjectStatList { Id = null }, new HashSet<object> { new ProjectStatList { Id = null } });
 			Assert.Equal(record, new Records.ProjectRecord { Id = "G1" });
 		}
 
