@@ -803,8 +803,8 @@ namespace Records
 		}
 		
 		/// <summary>
-		/// Only _id feeds the hash, so it stays consistent with Equals. _id must be non-null here.
-		/// The Id setter accepts null, and calling GetHashCode on a null _id would throw.
+		/// Only _id feeds the hash, so it stays consistent with Equals. The Id setter accepts null,
+		/// and a null _id hashes to 34.
 		/// </summary>
 		public override int GetHashCode()
 		{
@@ -812,7 +812,7 @@ namespace Records
 			// 27 ^ 57 is 34 (011011 ^ 111001 = 100010), so the result is 34 XOR the string hash of
 			// the Id. The constants do not spread hashes any further; equal Ids still give equal
 			// hashes.
-			hash = 27 ^ hash ^ this._id.GetHashCode();
+			hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		

@@ -395,7 +395,7 @@ namespace Records
 			int hash = 57; 
 			// 27 ^ 57 is 34, so this returns 34 ^ _id.GetHashCode(). Equal Ids give equal hashes,
 			// as Equals requires.
-			hash = 27 ^ hash ^ _id.GetHashCode();
+			hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
 		
 			return hash;
 		}

@@ -545,7 +545,7 @@ namespace Records
 		public override int GetHashCode() 
 		{ 
 			int hashCode = 57;
-			hashCode = 27 ^ hashCode ^ _id.GetHashCode();
+			hashCode = 27 ^ hashCode ^ (_id == null ? 0 : _id.GetHashCode());
 			return hashCode;
 		}
 		

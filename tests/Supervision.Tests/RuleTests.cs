@@ -63,6 +63,7 @@ namespace Supervision.Tests
 
 			Assert.Null(record.Id);
 			Assert.Equal(new BRIDARENBase().GetHashCode(), record.GetHashCode());
+			Assert.Equal(record.GetHashCode(), new ConstructionProjectQuery().GetHashCode());
 			Assert.NotEqual(record, new BRIDARENBase { Id = "G1" });
 		}
 

@@ -189,12 +189,12 @@ namespace ProjectSupervision.App {
         }
 
         /// <summary>
-        /// The hash is 34 ^ _id.GetHashCode(), so it throws if Id was set to null.
+        /// The hash is 34 ^ _id.GetHashCode(), or 34 if Id was set to null.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 ^ hash ^ _id.GetHashCode();
+            hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
             return hash;
         }
 

@@ -67,8 +67,8 @@ namespace ProjectSupervision.App
             get { return _id; }
             set
             {
-                // Id is accepted without a null or length check. With a null Id, GetHashCode
-                // throws NullReferenceException, and two such records are equal under Equals.
+                // Id is accepted without a null or length check. A null Id hashes to 34, and two
+                // such records are equal under Equals.
                 _id = value;
             }
         }
@@ -305,7 +305,7 @@ namespace ProjectSupervision.App
                 // 27 ^ 57 is 34, so the hash is 34 ^ _id.GetHashCode(). Records with equal Ids
                 // always land in the same bucket.
                 int hash = 57;
-                hash = 27 ^ hash ^ _id.GetHashCode();
+                hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
                 return hash;
             }
         }

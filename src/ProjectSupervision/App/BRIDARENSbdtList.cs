@@ -146,8 +146,8 @@ namespace ProjectSupervision.App
 		{
 			int hash = 57; 
 			// The constants fold into one fixed mask (27 ^ 57 = 34), so this is Id's hash XOR 34.
-			// A null Id throws here.
-			hash = 27 ^ hash ^ this._id.GetHashCode();
+			// A null Id hashes to 34.
+			hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
 
 			return hash;
 		}

@@ -554,7 +554,7 @@ namespace ProjectSupervision.App {
 
             // 27 ^ 57 is 34, so the result is 34 XOR the hash of Id. Equal Ids always give equal
             // hashes, which keeps this consistent with Equals.
-            hashCode = (27 ^ hashCode) ^ _id.GetHashCode();
+            hashCode = (27 ^ hashCode) ^ (_id == null ? 0 : _id.GetHashCode());
 
             return hashCode;
         }

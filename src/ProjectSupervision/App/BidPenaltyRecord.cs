@@ -36,8 +36,8 @@ namespace ProjectSupervision.App {
             get {
                 return _id;
             }
-            // There is no null guard. A null Id makes GetHashCode throw NullReferenceException and
-            // makes all null-Id records equal each other in Equals.
+            // There is no null guard. A null Id hashes to 34 and makes all null-Id records equal
+            // each other in Equals.
             set {
                 _id = value;
             }
@@ -131,7 +131,7 @@ namespace ProjectSupervision.App {
         /// </summary>
         public override int GetHashCode() {
             int hash = 57;
-            hash = 27 ^ hash ^ this._id.GetHashCode();
+            hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

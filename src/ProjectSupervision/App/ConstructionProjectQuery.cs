@@ -1266,7 +1266,7 @@ namespace ProjectSupervision.App
             // The constants only shift the identifier's hash by a fixed XOR, so the bucket spread
             // is the same as the identifier's own hash; for example, 27 ^ 57 is 34, and an
             // identifier hash of 5 gives 34 ^ 5 = 39.
-            hash = 27 ^ hash ^ _id.GetHashCode();
+            hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
             return hash;
         }
 

@@ -366,7 +366,7 @@ namespace ProjectSupervision.App
 		public override int GetHashCode()
 		{
 			int hash = 57;
-			hash = 27 ^ hash ^ _id.GetHashCode();
+			hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 		

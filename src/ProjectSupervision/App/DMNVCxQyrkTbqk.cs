@@ -171,7 +171,7 @@ namespace ProjectSupervision.App
 		{
 			int hash = 57; 
 			// 27 ^ 57 is 34, so the hash is 34 XOR the inherited Id's hash.
-			hash = 27 ^ hash ^ this._id.GetHashCode();
+			hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		}
 		#endregion

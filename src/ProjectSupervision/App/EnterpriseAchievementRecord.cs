@@ -154,7 +154,7 @@ namespace ProjectSupervision.App
 			int hash = 57; 
 			// 27 ^ 57 is 34, so the result is 34 XORed with the Id's hash. Equal Ids give equal
 			// hashes, which matches Equals.
-			hash = 27 ^ hash ^ this._id.GetHashCode();
+			hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
 			return hash;
 		} 
 

@@ -135,7 +135,7 @@ namespace ProjectSupervision.App
 		{
 			// As in the other records, this folds to the Id's hash XOR 34.
 			var hash = 57;
-			hash = 27 ^ hash ^ _id.GetHashCode();
+			hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
 			return hash;
 		}
 

@@ -137,13 +137,12 @@ namespace ProjectSupervision.App
         }
 
         /// <summary>
-        /// Same scheme as ReviewOpinion: 34 XOR the hash of _id, which must not be null when
-        /// hashed.
+        /// Same scheme as ReviewOpinion: 34 XOR the hash of _id, or 34 for a null _id.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 ^ hash ^ this._id.GetHashCode();
+            hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

@@ -113,8 +113,7 @@ namespace ProjectSupervision.App
         }
 
         /// <summary>
-        /// Identifier read by Equals and GetHashCode. It must be non-null before hashing, because
-        /// GetHashCode calls _id.GetHashCode directly.
+        /// Identifier read by Equals and GetHashCode. A null Id hashes to 34.
         /// </summary>
         public virtual string RecordId
         {
@@ -224,7 +223,7 @@ namespace ProjectSupervision.App
             int hash = 57;
             // Same scheme as the site record: 34 XOR the Id's string hash. Keep RecordId fixed
             // while the notice sits in a hashed collection.
-            hash = 27 ^ hash ^ this._id.GetHashCode();
+            hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
             return hash;
         }
 

@@ -397,7 +397,7 @@ namespace ProjectSupervision.App
 		{
 			int hash = 57; 
 			// The result is 34 XOR the inherited Id's hash, so it changes whenever Id changes.
-			hash = 27 ^ hash ^ this._id.GetHashCode();
+			hash = 27 ^ hash ^ (this._id == null ? 0 : this._id.GetHashCode());
 			return hash; 
 		}	
 

@@ -1285,7 +1285,7 @@ namespace ProjectSupervision.App
 				// The hash depends only on _id, which keeps it consistent with Equals. 27 ^ 57 is
 				// 34, so the result is 34 XOR the id's hash; an id whose hash is 0 gives 34.
 				int hash = 57; 
-				hash = 27 ^ hash ^ _id.GetHashCode(); 
+				hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode()); 
 				return hash;
 			}
 		}	

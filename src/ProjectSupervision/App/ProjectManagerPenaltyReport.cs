@@ -234,7 +234,7 @@ namespace ProjectSupervision.App
             int hash = 57;
             // 27 ^ 57 is 34, so the result is 34 XOR the string hash of Id. The constant only
             // shifts the value and adds no spread.
-            hash = 27 ^ hash ^ _id.GetHashCode();
+            hash = 27 ^ hash ^ (_id == null ? 0 : _id.GetHashCode());
             return hash;
         }
 

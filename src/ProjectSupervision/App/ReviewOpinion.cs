@@ -281,13 +281,13 @@ namespace ProjectSupervision.App
 
         /// <summary>
         /// Only the Id is hashed, so equal records hash alike. 27 ^ 57 is 34, so the result is 34
-        /// XOR the string hash of Id. A null Id throws here. Changing Id while the object sits in a
+        /// XOR the string hash of Id, or 34 for a null Id. Changing Id while the object sits in a
         /// hashed collection breaks lookup.
         /// </summary>
         public override int GetHashCode()
         {
             int hash = 57;
-            hash = 27 ^ hash ^ this.id.GetHashCode();
+            hash = 27 ^ hash ^ (this.id == null ? 0 : this.id.GetHashCode());
             return hash;
         }
 
