@@ -56,12 +56,12 @@ namespace Records
                 // Id, Ajbh, Gcmc and Pddj reject null. Jdy, Pdyy, Qyid, Qybh and Sgdw accept null
                 // and check only the length.
                 if (value == null)
-                    throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+                    throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 // The limit counts UTF-16 chars, and the check is strictly greater than, so a
                 // 50-char value passes and a 51-char value throws. ParamName carries the
                 // descriptive text and Message carries the rejected value.
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
                 _id = value;            }
         }
 
@@ -72,9 +72,9 @@ namespace Records
             set
             {
                 if (value == null)
-                    throw new ArgumentOutOfRangeException("Null value not allowed for Ajbh", (object)value, "null");
+                    throw new ArgumentOutOfRangeException("Null value not allowed for Ajbh", value, "null");
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Ajbh", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Ajbh", value, value.ToString());
                 _ajbh = value;            }
         }
 
@@ -85,7 +85,7 @@ namespace Records
             set
             {
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Jdy", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Jdy", value, value.ToString());
                 _jdy = value;            }
         }
 
@@ -96,10 +96,10 @@ namespace Records
             set
             {
                 if (value == null)
-                    throw new ArgumentOutOfRangeException("Null value not allowed for Gcmc", (object)value, "null");
+                    throw new ArgumentOutOfRangeException("Null value not allowed for Gcmc", value, "null");
                 // Gcmc allows up to 60 chars, unlike the 50 used for the other keys.
                 if (value.Length > 60)
-                    throw new ArgumentOutOfRangeException("Invalid value for Gcmc", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Gcmc", value, value.ToString());
                 _gcmc = value;            }
         }
 
@@ -110,9 +110,9 @@ namespace Records
             set
             {
                 if (value == null)
-                    throw new ArgumentOutOfRangeException("Null value not allowed for Pddj", (object)value, "null");
+                    throw new ArgumentOutOfRangeException("Null value not allowed for Pddj", value, "null");
                 if (value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Pddj", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Pddj", value, value.ToString());
                 _pddj = value;            }
         }
 
@@ -134,7 +134,7 @@ namespace Records
             {
                 // Pdyy and Sgdw allow up to 200 chars.
                 if (value != null && value.Length > 200)
-                    throw new ArgumentOutOfRangeException("Invalid value for Pdyy", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Pdyy", value, value.ToString());
                 _pdyy = value;            }
         }
 
@@ -145,7 +145,7 @@ namespace Records
             set
             {
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Qyid", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Qyid", value, value.ToString());
                 _qyid = value;            }
         }
 
@@ -156,7 +156,7 @@ namespace Records
             set
             {
                 if (value != null && value.Length > 50)
-                    throw new ArgumentOutOfRangeException("Invalid value for Qybh", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Qybh", value, value.ToString());
                 _qybh = value;            }
         }
 
@@ -167,7 +167,7 @@ namespace Records
             set
             {
                 if (value != null && value.Length > 200)
-                    throw new ArgumentOutOfRangeException("Invalid value for Sgdw", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Sgdw", value, value.ToString());
                 _sgdw = value;            }
         }
         #endregion

@@ -83,9 +83,9 @@ namespace Records {
 				// Null is rejected before the length test so that value.Length is never read on
 				// null. The ID allows up to 40 characters, e.g. a 41-character string throws.
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
 				if( value.Length > 40)
-					throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				this._id = value;
 			}
@@ -106,9 +106,9 @@ namespace Records {
 			set
 			{
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRegistrationNo", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRegistrationNo", value, "null");
 				if( value.Length > 16)
-					throw new ArgumentOutOfRangeException("Invalid value for ProjectRegistrationNo", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ProjectRegistrationNo", value, value.ToString());
 				
 				this._jdzch = value;
 			}
@@ -122,7 +122,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 10)
-					throw new ArgumentOutOfRangeException("Invalid value for CheckNo", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for CheckNo", value, value.ToString());
 				
 				this._ccbh = value;
 			}
@@ -136,7 +136,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 200)
-					throw new ArgumentOutOfRangeException("Invalid value for ProgressStage", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ProgressStage", value, value.ToString());
 				
 				this._xxjd = value;
 			}
@@ -146,7 +146,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 80)
-					throw new ArgumentOutOfRangeException("Invalid value for ProjectName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ProjectName", value, value.ToString());
 				
 				this._gcmc = value;
 			}
@@ -156,7 +156,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for CheckContent", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for CheckContent", value, value.ToString());
 				
 				this._ccnr = value;
 			}
@@ -166,7 +166,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > System.Int32.MaxValue)
-					throw new ArgumentOutOfRangeException("Invalid value for CheckConclusion", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for CheckConclusion", value, value.ToString());
 				
 				this._ccjl = value;
 			}
@@ -176,7 +176,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for BuilderUnitCode", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for BuilderUnitCode", value, value.ToString());
 				
 				this._jsdwdb = value;
 			}
@@ -186,7 +186,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for ContractorCode", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ContractorCode", value, value.ToString());
 				
 				this._sgdwdb = value;
 			}
@@ -200,7 +200,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for SupervisorCode", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for SupervisorCode", value, value.ToString());
 				
 				this._jldwdb = value;
 			}
@@ -245,7 +245,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for Jdry", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Jdry", value, value.ToString());
 				
 				this._jdry = value;
 			}
@@ -262,7 +262,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for SupervisorPerson", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for SupervisorPerson", value, value.ToString());
 				
 				this._jlry = value;
 			}
@@ -283,9 +283,9 @@ namespace Records {
 			set
 			{
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for InspectionRecordNo", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for InspectionRecordNo", value, "null");
 				if( value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for InspectionRecordNo", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for InspectionRecordNo", value, value.ToString());
 				
 				this._jcjlbh = value;
 			}
@@ -306,7 +306,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 1)
-					throw new ArgumentOutOfRangeException("Invalid value for ReviewStatus", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ReviewStatus", value, value.ToString());
 				
 				this._shzt = value;
 			}
@@ -323,7 +323,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for OperationModule", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for OperationModule", value, value.ToString());
 				
 				this._czmk = value;
 			}
@@ -333,7 +333,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for OperatorName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for OperatorName", value, value.ToString());
 				
 				this._czry = value;
 			}
@@ -343,7 +343,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for LoginAccount", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for LoginAccount", value, value.ToString());
 				
 				this._dlzh = value;
 			}
@@ -356,7 +356,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > System.Int32.MaxValue)
-					throw new ArgumentOutOfRangeException("Invalid value for RectificationStatus", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for RectificationStatus", value, value.ToString());
 				
 				this._jjqk = value;
 			}
@@ -377,7 +377,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 3000)
-					throw new ArgumentOutOfRangeException("Invalid value for Issues", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Issues", value, value.ToString());
 				
 				this._wt = value;
 			}
@@ -387,7 +387,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for AcceptedBy", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for AcceptedBy", value, value.ToString());
 				
 				this._ysry = value;
 			}

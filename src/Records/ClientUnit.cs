@@ -50,11 +50,11 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
         // The bound is inclusive: a 40-character Id is stored, and 41 characters throw with the
         // value itself as the message.
         if (value.Length > 40)
-          throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
         _id = value;
       }
     }
@@ -68,7 +68,7 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for ProjectInfo", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for ProjectInfo", value, "null");
         _gcid = value;
       }
     }
@@ -82,7 +82,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 40)
-          throw new ArgumentOutOfRangeException("Invalid value for UnitId", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for UnitId", value, value.ToString());
         _dwid = value;
       }
     }
@@ -96,7 +96,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 36)
-          throw new ArgumentOutOfRangeException("Invalid value for UnitNumber", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for UnitNumber", value, value.ToString());
         _dwbh = value;
       }
     }
@@ -110,9 +110,9 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", value, "null");
         if (value.Length > 200)
-          throw new ArgumentOutOfRangeException("Invalid value for UnitName", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for UnitName", value, value.ToString());
         _dwmc = value;
       }
     }
@@ -127,9 +127,9 @@ namespace Records
       {
         // Both on-site fields are required. Null throws, while an empty string is accepted.
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for OnSiteManager", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for OnSiteManager", value, "null");
         if (value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for OnSiteManager", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for OnSiteManager", value, value.ToString());
         _xcfzr = value;
       }
     }
@@ -143,9 +143,9 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for OnSiteManagerPhone", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for OnSiteManagerPhone", value, "null");
         if (value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for OnSiteManagerPhone", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for OnSiteManagerPhone", value, value.ToString());
         _xcfzrdh = value;
       }
     }
@@ -161,7 +161,7 @@ namespace Records
         // This field is optional and null is stored, so LegalRepresentative can read back null
         // even though it starts empty.
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for LegalRepresentative", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for LegalRepresentative", value, value.ToString());
         _fr = value;
       }
     }

@@ -54,8 +54,8 @@ namespace Records
 				// accept an empty string. The other text properties accept null. Limits count
 				// characters and are inclusive: a 40-character Id is stored, a 41-character one
 				// throws.
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
-				if( value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+				if( value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				_id = value;
 			}
 		}
@@ -70,7 +70,7 @@ namespace Records
 			set { 
 				// This overload takes (paramName, actualValue, message). The descriptive text
 				// therefore lands in ParamName, and Message holds "null" or the rejected value.
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for GcId", (object) value, "null");
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for GcId", value, "null");
 				_gcid = value; 
 			}
 		}
@@ -80,7 +80,7 @@ namespace Records
 			get { return _dwid; }
 			set
 			{
-				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for DwId", (object) value, value.ToString());
+				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for DwId", value, value.ToString());
 				_dwid = value;
 			}
 		}
@@ -90,7 +90,7 @@ namespace Records
 			get { return _dwbh; }
 			set
 			{
-				if( value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Dwbh", (object) value, value.ToString());
+				if( value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Dwbh", value, value.ToString());
 				_dwbh = value;
 			}
 		}
@@ -100,8 +100,8 @@ namespace Records
 			get { return _dwmc; }
 			set
 			{
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Dwmc", (object) value, "null");
-				if( value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Dwmc", (object) value, value.ToString());
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Dwmc", value, "null");
+				if( value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Dwmc", value, value.ToString());
 				_dwmc = value;
 			}
 		}
@@ -111,8 +111,8 @@ namespace Records
 			get { return _zzdj; }
 			set
 			{
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Zzdj", (object) value, "null");
-				if( value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Zzdj", (object) value, value.ToString());
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Zzdj", value, "null");
+				if( value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Zzdj", value, value.ToString());
 				_zzdj = value;
 			}
 		}
@@ -122,8 +122,8 @@ namespace Records
 			get { return _zzzsh; }
 			set
 			{
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Zzzsh", (object) value, "null");
-				if( value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zzzsh", (object) value, value.ToString());
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Zzzsh", value, "null");
+				if( value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zzzsh", value, value.ToString());
 				_zzzsh = value;
 			}
 		}
@@ -133,7 +133,7 @@ namespace Records
 			get { return _lxdh; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Lxdh", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Lxdh", value, value.ToString());
 				_lxdh = value;
 			}
 		}
@@ -143,7 +143,7 @@ namespace Records
 			get { return _xmjl; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xmjl", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xmjl", value, value.ToString());
 				_xmjl = value;
 			}
 		}
@@ -153,7 +153,7 @@ namespace Records
 			get { return _xmjllxdh; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for XmjlLxdh", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for XmjlLxdh", value, value.ToString());
 				_xmjllxdh = value;
 			}
 		}

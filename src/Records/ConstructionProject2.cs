@@ -40,8 +40,8 @@ namespace Records
 			set {
 				// Id is the only guarded member here: null or more than 36 characters throws
 				// ArgumentOutOfRangeException and leaves the old value in place.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
-				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				_id = value;
 			}

@@ -40,9 +40,9 @@ namespace Records
 				return _id;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
 				// Limit here is 40 characters, not the 36 used by the project and filing records.
-				if (value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if (value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				_id = value;
 			}
@@ -53,7 +53,7 @@ namespace Records
 			}
 			set {
 				// Null is rejected so callers can always dereference ProjectRef.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRef", (object) value, "null");
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRef", value, "null");
 				
 				_gcid = value;
 			}
@@ -63,7 +63,7 @@ namespace Records
 				return _dwid;
 			}
 			set {
-				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for UnitId", (object) value, value.ToString());
+				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for UnitId", value, value.ToString());
 				
 				_dwid = value;
 			}
@@ -73,7 +73,7 @@ namespace Records
 				return _dwbh;
 			}
 			set {
-				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for UnitCode", (object) value, value.ToString());
+				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for UnitCode", value, value.ToString());
 				
 				_dwbh = value;
 			}
@@ -85,8 +85,8 @@ namespace Records
 			set {
 				// Required: null throws, as do more than 200 characters. The empty string set by
 				// the constructor is still accepted.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", (object) value, "null");
-				if (value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for UnitName", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", value, "null");
+				if (value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for UnitName", value, value.ToString());
 				
 				_dwmc = value;
 			}
@@ -96,7 +96,7 @@ namespace Records
 				return _lxdh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ContactPhone", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ContactPhone", value, value.ToString());
 				
 				_lxdh = value;
 			}
@@ -106,7 +106,7 @@ namespace Records
 				return _zzdjid;
 			}
 			set {
-				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for QualificationId", (object) value, value.ToString());
+				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for QualificationId", value, value.ToString());
 				
 				_zzdjid = value;
 			}
@@ -118,8 +118,8 @@ namespace Records
 			set {
 				// Both qualification fields are required with a 20 character limit, while the
 				// matching certificate numbers allow 50.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for QualificationGrade", (object) value, "null");
-				if (value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for QualificationGrade", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for QualificationGrade", value, "null");
+				if (value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for QualificationGrade", value, value.ToString());
 				
 				_zzdj = value;
 			}
@@ -129,8 +129,8 @@ namespace Records
 				return _zzzsh;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for QualificationCertNo", (object) value, "null");
-				if (value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for QualificationCertNo", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for QualificationCertNo", value, "null");
+				if (value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for QualificationCertNo", value, value.ToString());
 				
 				_zzzsh = value;
 			}
@@ -140,7 +140,7 @@ namespace Records
 				return _xmjlid;
 			}
 			set {
-				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for ManagerId", (object) value, value.ToString());
+				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for ManagerId", value, value.ToString());
 				
 				_xmjlid = value;
 			}
@@ -151,7 +151,7 @@ namespace Records
 			}
 			set {
 				// A name field that shares the 36 character limit of the identifier fields.
-				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for ManagerName", (object) value, value.ToString());
+				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for ManagerName", value, value.ToString());
 				
 				_xmjl = value;
 			}
@@ -161,7 +161,7 @@ namespace Records
 				return _xmjllxdh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ManagerPhone", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ManagerPhone", value, value.ToString());
 				
 				_xmjllxdh = value;
 			}
@@ -171,8 +171,8 @@ namespace Records
 				return _xmjlzzdj;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ManagerQualificationGrade", (object) value, "null");
-				if (value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for ManagerQualificationGrade", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ManagerQualificationGrade", value, "null");
+				if (value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for ManagerQualificationGrade", value, value.ToString());
 				
 				_xmjlzzdj = value;
 			}
@@ -182,8 +182,8 @@ namespace Records
 				return _xmjlzzzsh;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ManagerCertNo", (object) value, "null");
-				if (value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ManagerCertNo", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ManagerCertNo", value, "null");
+				if (value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ManagerCertNo", value, value.ToString());
 				
 				_xmjlzzzsh = value;
 			}
@@ -193,7 +193,7 @@ namespace Records
 				return _blsgzh;
 			}
 			set {
-				if (value != null && value.Length > 80) throw new ArgumentOutOfRangeException("Invalid value for ProcessPermitNo", (object) value, value.ToString());
+				if (value != null && value.Length > 80) throw new ArgumentOutOfRangeException("Invalid value for ProcessPermitNo", value, value.ToString());
 				
 				_blsgzh = value;
 			}
@@ -205,7 +205,7 @@ namespace Records
 			set {
 				// Up to 300 characters, longer than other identifier fields, so it may hold more
 				// than one value.
-				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for SafetyLicenceId", (object) value, value.ToString());
+				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for SafetyLicenceId", value, value.ToString());
 				
 				_aqyid = value;
 			}
@@ -215,7 +215,7 @@ namespace Records
 				return _zzaqy;
 			}
 			set {
-				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for SafetyLicence", (object) value, value.ToString());
+				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for SafetyLicence", value, value.ToString());
 				
 				_zzaqy = value;
 			}
@@ -225,7 +225,7 @@ namespace Records
 				return _clsgzh;
 			}
 			set {
-				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for MaterialPermitNo", (object) value, value.ToString());
+				if (value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for MaterialPermitNo", value, value.ToString());
 				
 				_clsgzh = value;
 			}
@@ -236,7 +236,7 @@ namespace Records
 			}
 			set {
 				// Null allowed; non-null values over 40 characters throw.
-				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for SafetySupervisor", (object) value, value.ToString());
+				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for SafetySupervisor", value, value.ToString());
 				
 				_mggzgly = value;
 			}
@@ -246,7 +246,7 @@ namespace Records
 				return _mggzglydh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SafetySupervisorPhone", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SafetySupervisorPhone", value, value.ToString());
 				
 				_mggzglydh = value;
 			}

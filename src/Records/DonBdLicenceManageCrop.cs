@@ -34,8 +34,8 @@ namespace Records
 				// A rejected value throws ArgumentOutOfRangeException before assignment, leaving
 				// the previous value intact; the same holds for every guarded setter in this
 				// class.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
-				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				_id = value;
 			}
@@ -45,7 +45,7 @@ namespace Records
 				return _baseid;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Baseid", (object) value, "null");
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Baseid", value, "null");
 				
 				_baseid = value;
 			}
@@ -55,9 +55,9 @@ namespace Records
 				return _cropid;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Cropid", (object) value, "null");
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Cropid", value, "null");
 				// Limit is 36 characters, same as Id; a 37-character value throws.
-				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Cropid", (object) value, value.ToString());
+				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Cropid", value, value.ToString());
 				
 				_cropid = value;
 			}
@@ -77,8 +77,8 @@ namespace Records
 				return _cropname;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for CropName", (object) value, "null");
-				if (value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for CropName", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for CropName", value, "null");
+				if (value.Length > 100) throw new ArgumentOutOfRangeException("Invalid value for CropName", value, value.ToString());
 				
 				_cropname = value;
 			}
@@ -88,8 +88,8 @@ namespace Records
 				return _quagrade;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for QuaGrade", (object) value, "null");
-				if (value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for QuaGrade", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for QuaGrade", value, "null");
+				if (value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for QuaGrade", value, value.ToString());
 				
 				_quagrade = value;
 			}
@@ -111,7 +111,7 @@ namespace Records
 			set {
 				// Null is allowed and skips the length test; only a non-null value longer than 30
 				// characters throws.
-				if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for LinkPhone", (object) value, value.ToString());
+				if (value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for LinkPhone", value, value.ToString());
 				
 				_linkphone = value;
 			}
@@ -121,7 +121,7 @@ namespace Records
 				return _pmid;
 			}
 			set {
-				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Pmid", (object) value, value.ToString());
+				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Pmid", value, value.ToString());
 				
 				_pmid = value;
 			}
@@ -131,7 +131,7 @@ namespace Records
 				return _pm;
 			}
 			set {
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Manager", (object) value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Manager", value, value.ToString());
 				
 				_pm = value;
 			}
@@ -141,7 +141,7 @@ namespace Records
 				return _pmphone;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for PmPhone", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for PmPhone", value, value.ToString());
 				
 				_pmphone = value;
 			}

@@ -48,10 +48,10 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._id;  }
 			set {
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
 				// Id and Cropid both allow up to 36 characters.
 				if( value.Length > 36)
-					throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				this._id = value;
 			}
@@ -62,7 +62,7 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			// replaced, never cleared.
 			set {
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for Baseid", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for Baseid", value, "null");
 				
 				this._baseid = value;
 			}
@@ -71,9 +71,9 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._cropid;  }
 			set {
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for Cropid", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for Cropid", value, "null");
 				if( value.Length > 36)
-					throw new ArgumentOutOfRangeException("Invalid value for Cropid", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Cropid", value, value.ToString());
 				
 				this._cropid = value;
 			}
@@ -86,11 +86,11 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._cropname;  }
 			set {
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for CropName", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for CropName", value, "null");
 				// The firm name allows 100 characters; the grade and certificate number allow 20
 				// each.
 				if( value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for CropName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for CropName", value, value.ToString());
 				
 				this._cropname = value;
 			}
@@ -99,9 +99,9 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._quagrade;  }
 			set {
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for QuaGrade", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for QuaGrade", value, "null");
 				if( value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for QuaGrade", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for QuaGrade", value, value.ToString());
 				
 				this._quagrade = value;
 			}
@@ -110,9 +110,9 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._quacertno;  }
 			set {
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for QuaCertno", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for QuaCertno", value, "null");
 				if( value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for QuaCertno", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for QuaCertno", value, value.ToString());
 				
 				this._quacertno = value;
 			}
@@ -121,7 +121,7 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._linkphone;  }
 			set {
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for LinkPhone", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for LinkPhone", value, value.ToString());
 				
 				this._linkphone = value;
 			}
@@ -130,7 +130,7 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._pm;  }
 			set {
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for ResponsiblePerson", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ResponsiblePerson", value, value.ToString());
 				
 				this._pm = value;
 			}
@@ -139,7 +139,7 @@ public DonBdLicenceReconnoitreCrop(String id, DonBdLicenceInfo baseid, String cr
 			get { return this._pmphone;  }
 			set {
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for PmPhone", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for PmPhone", value, value.ToString());
 				
 				this._pmphone = value;
 			}

@@ -96,7 +96,7 @@ namespace Records
 			set { 
 				// The descriptive text goes into ParamName and Message holds "null". The text
 				// names Qyid, not EnterpriseId.
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Qyid", (object) value, "null");
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Qyid", value, "null");
 				_qyid = value; 
 			}
 		}

@@ -79,10 +79,10 @@ namespace Records
         // Id is the only text field here that refuses null. This keeps GetHashCode, which calls
         // GetHashCode on the stored Id, from meeting a null set through this property.
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
         // The limit is 50 here, not 40 as in the unit classes.
         if (value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
         _id = value;
       }
     }
@@ -96,7 +96,7 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for Reference", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for Reference", value, "null");
         _scbh = value;
       }
     }
@@ -110,7 +110,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 300)
-          throw new ArgumentOutOfRangeException("Invalid value for ClientUnit", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ClientUnit", value, value.ToString());
         _jsdw = value;
       }
     }
@@ -124,7 +124,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 300)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectName", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectName", value, value.ToString());
         _gcmc = value;
       }
     }
@@ -138,7 +138,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 500)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectAddress", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectAddress", value, value.ToString());
         _gcdz = value;
       }
     }
@@ -152,7 +152,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectCategory", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectCategory", value, value.ToString());
         _gclb = value;
       }
     }
@@ -166,7 +166,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectGrade", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectGrade", value, value.ToString());
         _gcdj = value;
       }
     }
@@ -180,7 +180,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 1000)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectScale", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectScale", value, value.ToString());
         _gcgm = value;
       }
     }
@@ -194,7 +194,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 300)
-          throw new ArgumentOutOfRangeException("Invalid value for SurveyUnit", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for SurveyUnit", value, value.ToString());
         _kcdw = value;
       }
     }
@@ -208,7 +208,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 300)
-          throw new ArgumentOutOfRangeException("Invalid value for DesignUnit", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for DesignUnit", value, value.ToString());
         _sjdw = value;
       }
     }
@@ -222,7 +222,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 300)
-          throw new ArgumentOutOfRangeException("Invalid value for SupervisionAgency", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for SupervisionAgency", value, value.ToString());
         _scjg = value;
       }
     }
@@ -248,7 +248,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for IsRetained", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for IsRetained", value, value.ToString());
         _sflu = value;
       }
     }
@@ -262,7 +262,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for BuildingCategoryFlag", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for BuildingCategoryFlag", value, value.ToString());
         _jzsfflbz = value;
       }
     }
@@ -289,7 +289,7 @@ namespace Records
       {
         // Up to 4000 characters are allowed. A longer opinion throws before anything is stored.
         if (value != null && value.Length > 4000)
-          throw new ArgumentOutOfRangeException("Invalid value for MainReviewOpinion", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for MainReviewOpinion", value, value.ToString());
         _zyscyj = value;
       }
     }
@@ -303,7 +303,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for Operatorer", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Operatorer", value, value.ToString());
         _operatorer = value;
       }
     }
@@ -319,7 +319,7 @@ namespace Records
         // IsReviewed, Sfprint and Notifystate hold at most one character, and Greenstate allows
         // ten. Null passes on all four.
         if (value != null && value.Length > 1)
-          throw new ArgumentOutOfRangeException("Invalid value for IsReviewed", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for IsReviewed", value, value.ToString());
         _sfsh = value;
       }
     }
@@ -333,7 +333,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 1)
-          throw new ArgumentOutOfRangeException("Invalid value for Sfprint", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Sfprint", value, value.ToString());
         _sfprint = value;
       }
     }
@@ -347,7 +347,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 10)
-          throw new ArgumentOutOfRangeException("Invalid value for Greenstate", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Greenstate", value, value.ToString());
         _greenstate = value;
       }
     }
@@ -361,7 +361,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 1)
-          throw new ArgumentOutOfRangeException("Invalid value for Notifystate", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Notifystate", value, value.ToString());
         _notifystate = value;
       }
     }

@@ -25,9 +25,9 @@ namespace Records
 				return _id;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
 				// Up to 40 characters, matching ContractorUnit rather than the 36 used elsewhere.
-				if (value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if (value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				_id = value;
 			}
@@ -37,7 +37,7 @@ namespace Records
 				return _gcid;
 			}
 			set {
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRef", (object) value, "null");
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRef", value, "null");
 				
 				_gcid = value;
 			}
@@ -47,7 +47,7 @@ namespace Records
 				return _dwid;
 			}
 			set {
-				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for UnitId", (object) value, value.ToString());
+				if (value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for UnitId", value, value.ToString());
 				
 				_dwid = value;
 			}
@@ -59,8 +59,8 @@ namespace Records
 			set {
 				// Required: null throws, as does more than 200 characters; the initial empty
 				// string is allowed.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", (object) value, "null");
-				if (value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for UnitName", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", value, "null");
+				if (value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for UnitName", value, value.ToString());
 				
 				_dwmc = value;
 			}
@@ -71,7 +71,7 @@ namespace Records
 			}
 			set {
 				// Optional: null passes; non-null values over 50 characters throw.
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for UnitLeader", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for UnitLeader", value, value.ToString());
 				
 				_dwfzr = value;
 			}
@@ -81,7 +81,7 @@ namespace Records
 				return _dwdh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for UnitPhone", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for UnitPhone", value, value.ToString());
 				
 				_dwdh = value;
 			}

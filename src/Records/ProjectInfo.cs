@@ -104,8 +104,8 @@ namespace Records
 				// Only null is refused; empty is allowed. This limit is inclusive, like every
 				// check below: 40 characters pass and 41 throw. The ArgumentOutOfRangeException
 				// carries the descriptive text in ParamName and the value in Message.
-				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
-				if( value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if( value == null ) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+				if( value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				_id = value;
 			}
 		}
@@ -117,7 +117,7 @@ namespace Records
 			{
 				// The error text uses the short field names (GcId, Jdzch, and so on), not the
 				// property names, so a handler sees those names.
-				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for GcId", (object) value, value.ToString());
+				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for GcId", value, value.ToString());
 				_gcid = value;
 			}
 		}
@@ -127,7 +127,7 @@ namespace Records
 			get { return _jdzch; }
 			set
 			{
-				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jdzch", (object) value, value.ToString());
+				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jdzch", value, value.ToString());
 				_jdzch = value;
 			}
 		}
@@ -137,7 +137,7 @@ namespace Records
 			get { return _jhbh; }
 			set
 			{
-				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jhbh", (object) value, value.ToString());
+				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jhbh", value, value.ToString());
 				_jhbh = value;
 			}
 		}
@@ -147,7 +147,7 @@ namespace Records
 			get { return _zjgcmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for ZjgcMc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for ZjgcMc", value, value.ToString());
 				_zjgcmc = value;
 			}
 		}
@@ -157,7 +157,7 @@ namespace Records
 			get { return _jclx; }
 			set
 			{
-				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jclx", (object) value, value.ToString());
+				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jclx", value, value.ToString());
 				_jclx = value;
 			}
 		}
@@ -167,7 +167,7 @@ namespace Records
 			get { return _jglx; }
 			set
 			{
-				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jglx", (object) value, value.ToString());
+				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Jglx", value, value.ToString());
 				_jglx = value;
 			}
 		}
@@ -180,7 +180,7 @@ namespace Records
 			get { return _cs; }
 			set
 			{
-				if( value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Cs", (object) value, value.ToString());
+				if( value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Cs", value, value.ToString());
 				_cs = value;
 			}
 		}
@@ -216,7 +216,7 @@ namespace Records
 			get { return _xmmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Xmmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Xmmc", value, value.ToString());
 				_xmmc = value;
 			}
 		}
@@ -226,7 +226,7 @@ namespace Records
 			get { return _xmdz; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Xmdz", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Xmdz", value, value.ToString());
 				_xmdz = value;
 			}
 		}
@@ -236,7 +236,7 @@ namespace Records
 			get { return _ssdq; }
 			set
 			{
-				if( value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Ssdq", (object) value, value.ToString());
+				if( value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for Ssdq", value, value.ToString());
 				_ssdq = value;
 			}
 		}
@@ -246,7 +246,7 @@ namespace Records
 			get { return _sgxkzbh; }
 			set
 			{
-				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Sgxkzbh", (object) value, value.ToString());
+				if( value != null && value.Length > 30) throw new ArgumentOutOfRangeException("Invalid value for Sgxkzbh", value, value.ToString());
 				_sgxkzbh = value;
 			}
 		}
@@ -266,7 +266,7 @@ namespace Records
 			get { return _tsbh; }
 			set
 			{
-				if( value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for Tsbh", (object) value, value.ToString());
+				if( value != null && value.Length > 300) throw new ArgumentOutOfRangeException("Invalid value for Tsbh", value, value.ToString());
 				_tsbh = value;
 			}
 		}
@@ -276,7 +276,7 @@ namespace Records
 			get { return _gclb; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Gclb", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Gclb", value, value.ToString());
 				_gclb = value;
 			}
 		}
@@ -286,7 +286,7 @@ namespace Records
 			get { return _gclx; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Gclx", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Gclx", value, value.ToString());
 				_gclx = value;
 			}
 		}
@@ -296,7 +296,7 @@ namespace Records
 			get { return _tzlx; }
 			set
 			{
-				if( value != null && value.Length > 10) throw new ArgumentOutOfRangeException("Invalid value for Tzlx", (object) value, value.ToString());
+				if( value != null && value.Length > 10) throw new ArgumentOutOfRangeException("Invalid value for Tzlx", value, value.ToString());
 				_tzlx = value;
 			}
 		}
@@ -306,7 +306,7 @@ namespace Records
 			get { return _jsdwdwmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for JsdwDwmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for JsdwDwmc", value, value.ToString());
 				_jsdwdwmc = value;
 			}
 		}
@@ -316,7 +316,7 @@ namespace Records
 			get { return _jsdwxcfzr; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for JsdwXcFzr", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for JsdwXcFzr", value, value.ToString());
 				_jsdwxcfzr = value;
 			}
 		}
@@ -326,7 +326,7 @@ namespace Records
 			get { return _sgdwdwmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for SgdwDwmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for SgdwDwmc", value, value.ToString());
 				_sgdwdwmc = value;
 			}
 		}
@@ -336,7 +336,7 @@ namespace Records
 			get { return _sgdwxmjl; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SgdwXmjl", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SgdwXmjl", value, value.ToString());
 				_sgdwxmjl = value;
 			}
 		}
@@ -346,7 +346,7 @@ namespace Records
 			get { return _jldwdwmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for JldwDwmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for JldwDwmc", value, value.ToString());
 				_jldwdwmc = value;
 			}
 		}
@@ -356,7 +356,7 @@ namespace Records
 			get { return _jldwxmjl; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for JldwXmjl", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for JldwXmjl", value, value.ToString());
 				_jldwxmjl = value;
 			}
 		}
@@ -366,7 +366,7 @@ namespace Records
 			get { return _sjdwdwmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for SjdwDwmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for SjdwDwmc", value, value.ToString());
 				_sjdwdwmc = value;
 			}
 		}
@@ -376,7 +376,7 @@ namespace Records
 			get { return _kcdwdwmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for KcdwDwmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for KcdwDwmc", value, value.ToString());
 				_kcdwdwmc = value;
 			}
 		}
@@ -386,7 +386,7 @@ namespace Records
 			get { return _qyjcdwdwmc; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for QyjcdwDwmc", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for QyjcdwDwmc", value, value.ToString());
 				_qyjcdwdwmc = value;
 			}
 		}
@@ -396,7 +396,7 @@ namespace Records
 			get { return _jdgcs; }
 			set
 			{
-				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Jdgcs", (object) value, value.ToString());
+				if( value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Jdgcs", value, value.ToString());
 				_jdgcs = value;
 			}
 		}
@@ -406,7 +406,7 @@ namespace Records
 			get { return _qtjdry; }
 			set
 			{
-				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Qtjdry", (object) value, value.ToString());
+				if( value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Qtjdry", value, value.ToString());
 				_qtjdry = value;
 			}
 		}
@@ -416,7 +416,7 @@ namespace Records
 			get { return _roleid; }
 			set
 			{
-				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for RoleId", (object) value, value.ToString());
+				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for RoleId", value, value.ToString());
 				_roleid = value;
 			}
 		}
@@ -429,7 +429,7 @@ namespace Records
 			get { return _wpryid; }
 			set
 			{
-				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for WpryId", (object) value, value.ToString());
+				if( value != null && value.Length > 40) throw new ArgumentOutOfRangeException("Invalid value for WpryId", value, value.ToString());
 				_wpryid = value;
 			}
 		}

@@ -131,10 +131,10 @@ namespace Records
 				// ArgumentOutOfRangeException, not ArgumentNullException, so callers that catch by
 				// exception type need to catch the out-of-range exception. The empty string is
 				// accepted.
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ProjectName", (object) value, "null");
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ProjectName", value, "null");
 				// The length limit counts UTF-16 chars, so a string of 200 chars passes and one of
 				// 201 chars throws. The value is never trimmed or truncated.
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectName", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectName", value, value.ToString());
 				_xmmc = value;
 			}
 		}
@@ -149,7 +149,7 @@ namespace Records
 			{
 				// Nullable text fields accept null and only check the length. Null and an empty
 				// string are both stored as given.
-				if (value != null && value.Length > 20) throw new System.ArgumentOutOfRangeException("Invalid value for Region", (object) value, value.ToString());
+				if (value != null && value.Length > 20) throw new System.ArgumentOutOfRangeException("Invalid value for Region", value, value.ToString());
 				_ssdq = value;
 			}
 		}
@@ -162,7 +162,7 @@ namespace Records
 			get { return _xmdz; }
 			set
 			{
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectAddress", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectAddress", value, value.ToString());
 				_xmdz = value;
 			}
 		}
@@ -178,8 +178,8 @@ namespace Records
 				// The same null and length rules apply to ConstructionUnit, ContractorUnit,
 				// SupervisionUnit, SurveyUnit, DesignUnit and ApprovalNumber. These are the only
 				// setters that reject null.
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ConstructionUnit", (object) value, "null");
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ConstructionUnit", (object) value, value.ToString());
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ConstructionUnit", value, "null");
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ConstructionUnit", value, value.ToString());
 				_jsdw = value;
 			}
 		}
@@ -192,8 +192,8 @@ namespace Records
 			get { return _sgdw; }
 			set 
 			{
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ContractorUnit", (object) value, "null");
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ContractorUnit", (object) value, value.ToString());
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ContractorUnit", value, "null");
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for ContractorUnit", value, value.ToString());
 				_sgdw = value;
 			}
 		}
@@ -206,8 +206,8 @@ namespace Records
 			get { return _jldw; }
 			set 
 			{
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for SupervisionUnit", (object) value, "null");
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for SupervisionUnit", (object) value, value.ToString());
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for SupervisionUnit", value, "null");
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for SupervisionUnit", value, value.ToString());
 				_jldw = value;
 			}
 		}
@@ -220,8 +220,8 @@ namespace Records
 			get { return _kcdw; }
 			set 
 			{
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for SurveyUnit", (object) value, "null");
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for SurveyUnit", (object) value, value.ToString());
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for SurveyUnit", value, "null");
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for SurveyUnit", value, value.ToString());
 				_kcdw = value;
 			}
 		}
@@ -234,8 +234,8 @@ namespace Records
 			get { return _sjdw; }
 			set 
 			{
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for DesignUnit", (object) value, "null");
-				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for DesignUnit", (object) value, value.ToString());
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for DesignUnit", value, "null");
+				if (value != null && value.Length > 200) throw new System.ArgumentOutOfRangeException("Invalid value for DesignUnit", value, value.ToString());
 				_sjdw = value;
 			}
 		}
@@ -248,7 +248,7 @@ namespace Records
 			get { return _gclx; }
 			set
 			{
-				if (value != null && value.Length > 50) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectType", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectType", value, value.ToString());
 				_gclx = value;
 			}
 		}
@@ -261,7 +261,7 @@ namespace Records
 			get { return _tzlx; }
 			set
 			{
-				if (value != null && value.Length > 10) throw new System.ArgumentOutOfRangeException("Invalid value for InvestmentType", (object) value, value.ToString());
+				if (value != null && value.Length > 10) throw new System.ArgumentOutOfRangeException("Invalid value for InvestmentType", value, value.ToString());
 				_tzlx = value;
 			}
 		}
@@ -274,7 +274,7 @@ namespace Records
 			get { return _gcxz; }
 			set
 			{
-				if (value != null && value.Length > 50) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectNature", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectNature", value, value.ToString());
 				_gcxz = value;
 			}
 		}
@@ -310,7 +310,7 @@ namespace Records
 			get { return _bjsj; }
 			set
 			{
-				if (value != null && value.Length > 20) throw new System.ArgumentOutOfRangeException("Invalid value for FilingTime", (object) value, value.ToString());
+				if (value != null && value.Length > 20) throw new System.ArgumentOutOfRangeException("Invalid value for FilingTime", value, value.ToString());
 				_bjsj = value;
 			}
 		}
@@ -343,7 +343,7 @@ namespace Records
 			get { return _tsbh; }
 			set
 			{
-				if (value != null && value.Length > 300) throw new System.ArgumentOutOfRangeException("Invalid value for DrawingReviewNumber", (object) value, value.ToString());
+				if (value != null && value.Length > 300) throw new System.ArgumentOutOfRangeException("Invalid value for DrawingReviewNumber", value, value.ToString());
 				_tsbh = value;
 			}
 		}
@@ -356,8 +356,8 @@ namespace Records
 			get { return _pzwh; }
 			set 
 			{
-				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ApprovalNumber", (object) value, "null");
-				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for ApprovalNumber", (object) value, value.ToString());
+				if (value == null) throw new System.ArgumentOutOfRangeException("Null value not allowed for ApprovalNumber", value, "null");
+				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for ApprovalNumber", value, value.ToString());
 				_pzwh = value;
 			}
 		}
@@ -379,7 +379,7 @@ namespace Records
 			get { return _gclb; }
 			set
 			{
-				if (value != null && value.Length > 50) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectCategory", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new System.ArgumentOutOfRangeException("Invalid value for ProjectCategory", value, value.ToString());
 				_gclb = value;
 			}
 		}
@@ -392,7 +392,7 @@ namespace Records
 			get { return _sgxkzh; }
 			set
 			{
-				if (value != null && value.Length > 30) throw new System.ArgumentOutOfRangeException("Invalid value for ConstructionPermitNumber", (object) value, value.ToString());
+				if (value != null && value.Length > 30) throw new System.ArgumentOutOfRangeException("Invalid value for ConstructionPermitNumber", value, value.ToString());
 				_sgxkzh = value;
 			}
 		}
@@ -444,7 +444,7 @@ namespace Records
 			get { return _yjType; }
 			set
 			{
-				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for AcceptanceType", (object) value, value.ToString());
+				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for AcceptanceType", value, value.ToString());
 				_yjType = value;
 			}
 		}
@@ -457,7 +457,7 @@ namespace Records
 			get { return _gsbh; }
 			set
 			{
-				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for CompanyCode", (object)value, value.ToString());
+				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for CompanyCode", value, value.ToString());
 				_gsbh = value;
 			}
 		}
@@ -472,7 +472,7 @@ namespace Records
 			{
 				// This limit of 100 chars is looser than the width given in the table summary
 				// above. The exception message names the field as _sgdwbh, not as ContractorCode.
-				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for _sgdwbh", (object)value, value.ToString());
+				if (value != null && value.Length > 100) throw new System.ArgumentOutOfRangeException("Invalid value for _sgdwbh", value, value.ToString());
 				_sgdwbh = value;
 			}
 		}

@@ -86,9 +86,9 @@ namespace Records
                 // Id is the only validated property in this class. Null is rejected, and the limit
                 // is 36 chars: 36 passes, 37 throws.
                 if (value == null)
-                    throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+                    throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 if (value.Length > 36)
-                    throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+                    throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
                 _id = value;
             }
         }

@@ -73,9 +73,9 @@ namespace Records {
 			set
 			{
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
 				if( value.Length > 40)
-					throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				this._id = value;
 			}
@@ -92,9 +92,9 @@ namespace Records {
 			set
 			{
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRegistrationNo", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for ProjectRegistrationNo", value, "null");
 				if( value.Length > 16)
-					throw new ArgumentOutOfRangeException("Invalid value for ProjectRegistrationNo", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ProjectRegistrationNo", value, value.ToString());
 				
 				this._jdzch = value;
 			}
@@ -108,9 +108,9 @@ namespace Records {
 			set
 			{
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for CheckNo", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for CheckNo", value, "null");
 				if( value.Length > 10)
-					throw new ArgumentOutOfRangeException("Invalid value for CheckNo", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for CheckNo", value, value.ToString());
 				
 				this._ccbh = value;
 			}
@@ -120,7 +120,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 80)
-					throw new ArgumentOutOfRangeException("Invalid value for ProjectName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ProjectName", value, value.ToString());
 				
 				this._gcmc = value;
 			}
@@ -130,7 +130,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for StructureType", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for StructureType", value, value.ToString());
 				
 				this._jglx = value;
 			}
@@ -140,7 +140,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for StructureLevel", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for StructureLevel", value, value.ToString());
 				
 				this._jgcc = value;
 			}
@@ -153,7 +153,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for ProgressStage", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ProgressStage", value, value.ToString());
 				
 				this._xxjd = value;
 			}
@@ -163,7 +163,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 80)
-					throw new ArgumentOutOfRangeException("Invalid value for ContractorName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ContractorName", value, value.ToString());
 				
 				this._sgdw = value;
 			}
@@ -173,7 +173,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 80)
-					throw new ArgumentOutOfRangeException("Invalid value for SupervisorName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for SupervisorName", value, value.ToString());
 				
 				this._jldw = value;
 			}
@@ -183,7 +183,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for Jdry", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Jdry", value, value.ToString());
 				
 				this._jdry = value;
 			}
@@ -196,7 +196,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > System.Int32.MaxValue)
-					throw new ArgumentOutOfRangeException("Invalid value for InspectionOpinion", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for InspectionOpinion", value, value.ToString());
 				
 				this._jdyj = value;
 			}
@@ -206,7 +206,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for Ccry", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Ccry", value, value.ToString());
 				
 				this._ccry = value;
 			}
@@ -223,7 +223,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for Srry", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Srry", value, value.ToString());
 				
 				this._srry = value;
 			}
@@ -240,9 +240,9 @@ namespace Records {
 			set
 			{
 				if( value == null )
-					throw new ArgumentOutOfRangeException("Null value not allowed for InspectionRecordNo", (object)value, "null");
+					throw new ArgumentOutOfRangeException("Null value not allowed for InspectionRecordNo", value, "null");
 				if( value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for InspectionRecordNo", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for InspectionRecordNo", value, value.ToString());
 				
 				this._jcjlbh = value;
 			}
@@ -252,7 +252,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 50)
-					throw new ArgumentOutOfRangeException("Invalid value for LoginAccount", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for LoginAccount", value, value.ToString());
 				
 				this._dlzh = value;
 			}
@@ -262,7 +262,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 20)
-					throw new ArgumentOutOfRangeException("Invalid value for OperatorName", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for OperatorName", value, value.ToString());
 				
 				this._czry = value;
 			}
@@ -272,7 +272,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for OperationModule", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for OperationModule", value, value.ToString());
 				
 				this._czmk = value;
 			}
@@ -292,7 +292,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 1)
-					throw new ArgumentOutOfRangeException("Invalid value for ReviewStatus", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for ReviewStatus", value, value.ToString());
 				
 				this._shzt = value;
 			}
@@ -309,7 +309,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > System.Int32.MaxValue)
-					throw new ArgumentOutOfRangeException("Invalid value for RectificationStatus", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for RectificationStatus", value, value.ToString());
 				
 				this._jjqk = value;
 			}
@@ -329,7 +329,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > System.Int32.MaxValue)
-					throw new ArgumentOutOfRangeException("Invalid value for Issues", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for Issues", value, value.ToString());
 				
 				this._wt = value;
 			}
@@ -339,7 +339,7 @@ namespace Records {
 			set
 			{
 				if( value != null && value.Length > 100)
-					throw new ArgumentOutOfRangeException("Invalid value for AcceptedBy", (object)value, value.ToString());
+					throw new ArgumentOutOfRangeException("Invalid value for AcceptedBy", value, value.ToString());
 				
 				this._ysry = value;
 			}

@@ -57,10 +57,10 @@ namespace Records
         // The first constructor argument fills ParamName and the third becomes Message, so Message
         // reads "null" here and holds the rejected text in the length check below.
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
         // The limit is inclusive: a 40-character Id is stored, and 41 characters throw.
         if (value.Length > 40)
-          throw new ArgumentOutOfRangeException("Invalid value for Id", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
         _id = value;
       }
     }
@@ -74,7 +74,7 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for ProjectInfo", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for ProjectInfo", value, "null");
         _gcid = value;
       }
     }
@@ -89,7 +89,7 @@ namespace Records
       {
         // Null passes and is stored as is. Only an over-length value throws.
         if (value != null && value.Length > 40)
-          throw new ArgumentOutOfRangeException("Invalid value for UnitId", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for UnitId", value, value.ToString());
         _dwid = value;
       }
     }
@@ -103,7 +103,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 36)
-          throw new ArgumentOutOfRangeException("Invalid value for UnitNumber", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for UnitNumber", value, value.ToString());
         _dwbh = value;
       }
     }
@@ -119,9 +119,9 @@ namespace Records
         // UnitName, QualificationLevel and QualificationCertNo are required like Id and refuse
         // null, though an empty string is accepted.
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for UnitName", value, "null");
         if (value.Length > 200)
-          throw new ArgumentOutOfRangeException("Invalid value for UnitName", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for UnitName", value, value.ToString());
         _dwmc = value;
       }
     }
@@ -135,9 +135,9 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for QualificationLevel", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for QualificationLevel", value, "null");
         if (value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for QualificationLevel", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for QualificationLevel", value, value.ToString());
         _zzdj = value;
       }
     }
@@ -151,9 +151,9 @@ namespace Records
       set
       {
         if (value == null)
-          throw new ArgumentOutOfRangeException("Null value not allowed for QualificationCertNo", (object)value, "null");
+          throw new ArgumentOutOfRangeException("Null value not allowed for QualificationCertNo", value, "null");
         if (value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for QualificationCertNo", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for QualificationCertNo", value, value.ToString());
         _zzzsh = value;
       }
     }
@@ -167,7 +167,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for ContactPhone", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ContactPhone", value, value.ToString());
         _lxdh = value;
       }
     }
@@ -181,7 +181,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 30)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectManager", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectManager", value, value.ToString());
         _xmjl = value;
       }
     }
@@ -195,7 +195,7 @@ namespace Records
       set
       {
         if (value != null && value.Length > 50)
-          throw new ArgumentOutOfRangeException("Invalid value for ProjectManagerPhone", (object)value, value.ToString());
+          throw new ArgumentOutOfRangeException("Invalid value for ProjectManagerPhone", value, value.ToString());
         _xmjllxdh = value;
       }
     }

@@ -54,7 +54,7 @@ namespace ProjectSupervision.App
             set {
                 // Id is the only string that refuses null. GetHashCode and Equals depend on _id
                 // never being null.
-                if((object)value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+                if(value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 // The limit is counted in UTF-16 characters, not bytes. For example, a
                 // 36-character GUID string fits exactly.
                 if(value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
@@ -101,7 +101,7 @@ namespace ProjectSupervision.App
             set {
                 // Null passes through unchecked. Only a non-null value longer than the column
                 // width is rejected.
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLeader", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLeader", value, value.ToString());
                                 _xmfzr = value;
             }
         }
@@ -113,7 +113,7 @@ namespace ProjectSupervision.App
         {
             get { return _lxdhsj; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ContactPhone", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ContactPhone", value, value.ToString());
                                 _lxdhsj = value;
             }
         }
@@ -127,7 +127,7 @@ namespace ProjectSupervision.App
             set {
                 // Only the length is enforced. Any single character, or an empty string, is
                 // accepted, not just the two documented flags.
-                if((object)value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for State", value, value.ToString());
+                if(value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for State", value, value.ToString());
                                 _state = value;
             }
         }
@@ -139,7 +139,7 @@ namespace ProjectSupervision.App
         {
             get { return _checkuser; }
             set {
-                if((object)value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CheckUser", value, value.ToString());
+                if(value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CheckUser", value, value.ToString());
                                 _checkuser = value;
             }
         }
@@ -161,7 +161,7 @@ namespace ProjectSupervision.App
         {
             get { return _createuser; }
             set {
-                if((object)value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUser", value, value.ToString());
+                if(value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUser", value, value.ToString());
                                 _createuser = value;
             }
         }

@@ -51,8 +51,8 @@ namespace ProjectSupervision.App
 			set {
 				// Null or more than 36 characters throws ArgumentOutOfRangeException and keeps the
 				// previous value.
-				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", (object) value, "null");
-				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", (object) value, value.ToString());
+				if (value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+				if (value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
 				
 				_id = value;
 			}
@@ -64,7 +64,7 @@ namespace ProjectSupervision.App
 			set {
 				// Null passes; a non-null value over 36 characters throws. The same pattern
 				// applies with 50, 200 or 5000 character limits below.
-				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Gcid", (object) value, value.ToString());
+				if (value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Gcid", value, value.ToString());
 				
 				_gcid = value;
 			}
@@ -74,7 +74,7 @@ namespace ProjectSupervision.App
 				return _sbxmmc;
 			}
 			set {
-				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Sbxmmc", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Sbxmmc", value, value.ToString());
 				
 				_sbxmmc = value;
 			}
@@ -84,7 +84,7 @@ namespace ProjectSupervision.App
 				return _xxjd;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xxjd", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xxjd", value, value.ToString());
 				
 				_xxjd = value;
 			}
@@ -94,7 +94,7 @@ namespace ProjectSupervision.App
 				return _jldwbh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Jldwbh", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Jldwbh", value, value.ToString());
 				
 				_jldwbh = value;
 			}
@@ -104,7 +104,7 @@ namespace ProjectSupervision.App
 				return _xmfzrbh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xmfzrbh", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xmfzrbh", value, value.ToString());
 				
 				_xmfzrbh = value;
 			}
@@ -114,7 +114,7 @@ namespace ProjectSupervision.App
 				return _zjxmbh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zjxmbh", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zjxmbh", value, value.ToString());
 				
 				_zjxmbh = value;
 			}
@@ -124,7 +124,7 @@ namespace ProjectSupervision.App
 				return _gcmc;
 			}
 			set {
-				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Gcmc", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Gcmc", value, value.ToString());
 				
 				_gcmc = value;
 			}
@@ -134,7 +134,7 @@ namespace ProjectSupervision.App
 				return _sgxkzh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Sgxkzh", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Sgxkzh", value, value.ToString());
 				
 				_sgxkzh = value;
 			}
@@ -144,7 +144,7 @@ namespace ProjectSupervision.App
 				return _gcdd;
 			}
 			set {
-				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Gcdd", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Gcdd", value, value.ToString());
 				
 				_gcdd = value;
 			}
@@ -154,7 +154,7 @@ namespace ProjectSupervision.App
 				return _zj;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zj", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zj", value, value.ToString());
 				
 				_zj = value;
 			}
@@ -164,7 +164,7 @@ namespace ProjectSupervision.App
 				return _xmfzr;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xmfzr", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Xmfzr", value, value.ToString());
 				
 				_xmfzr = value;
 			}
@@ -196,7 +196,7 @@ namespace ProjectSupervision.App
 				return _jldw;
 			}
 			set {
-				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Jldw", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Jldw", value, value.ToString());
 				
 				_jldw = value;
 			}
@@ -206,7 +206,7 @@ namespace ProjectSupervision.App
 				return _frdb;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Frdb", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Frdb", value, value.ToString());
 				
 				_frdb = value;
 			}
@@ -216,7 +216,7 @@ namespace ProjectSupervision.App
 				return _jldwdz;
 			}
 			set {
-				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Jldwdz", (object) value, value.ToString());
+				if (value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for Jldwdz", value, value.ToString());
 				
 				_jldwdz = value;
 			}
@@ -226,7 +226,7 @@ namespace ProjectSupervision.App
 				return _jldh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Jldh", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Jldh", value, value.ToString());
 				
 				_jldh = value;
 			}
@@ -236,7 +236,7 @@ namespace ProjectSupervision.App
 				return _zjxm;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zjxm", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Zjxm", value, value.ToString());
 				
 				_zjxm = value;
 			}
@@ -246,7 +246,7 @@ namespace ProjectSupervision.App
 				return _lxrxm;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Lxrxm", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Lxrxm", value, value.ToString());
 				
 				_lxrxm = value;
 			}
@@ -256,7 +256,7 @@ namespace ProjectSupervision.App
 				return _dh;
 			}
 			set {
-				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Dh", (object) value, value.ToString());
+				if (value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Dh", value, value.ToString());
 				
 				_dh = value;
 			}
@@ -267,7 +267,7 @@ namespace ProjectSupervision.App
 			}
 			set {
 				// Free-text fields take up to 5000 characters; 5001 throws.
-				if (value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Sbly", (object) value, value.ToString());
+				if (value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Sbly", value, value.ToString());
 				
 				_sbly = value;
 			}
@@ -277,7 +277,7 @@ namespace ProjectSupervision.App
 				return _zbqyyj;
 			}
 			set {
-				if (value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Zbqyyj", (object) value, value.ToString());
+				if (value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Zbqyyj", value, value.ToString());
 				
 				_zbqyyj = value;
 			}
@@ -287,7 +287,7 @@ namespace ProjectSupervision.App
 				return _jsdwyj;
 			}
 			set {
-				if (value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Jsdwyj", (object) value, value.ToString());
+				if (value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Jsdwyj", value, value.ToString());
 				
 				_jsdwyj = value;
 			}
@@ -298,7 +298,7 @@ namespace ProjectSupervision.App
 			}
 			set {
 				// At most one character; empty string and null are both accepted as well.
-				if (value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for State", (object) value, value.ToString());
+				if (value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for State", value, value.ToString());
 				
 				_state = value;
 			}
@@ -308,7 +308,7 @@ namespace ProjectSupervision.App
 				return _checkuser;
 			}
 			set {
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CheckUser", (object) value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CheckUser", value, value.ToString());
 				
 				_checkuser = value;
 			}
@@ -330,7 +330,7 @@ namespace ProjectSupervision.App
 				return _createuser;
 			}
 			set {
-				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUser", (object) value, value.ToString());
+				if (value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUser", value, value.ToString());
 				
 				_createuser = value;
 			}
@@ -350,7 +350,7 @@ namespace ProjectSupervision.App
 			}
 			set {
 				// Same single-character limit as State; a two-character value such as "10" throws.
-				if (value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for StateTorP", (object) value, value.ToString());
+				if (value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for StateTorP", value, value.ToString());
 				
 				_stateTorP = value;
 			}

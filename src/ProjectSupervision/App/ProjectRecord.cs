@@ -118,7 +118,7 @@ namespace ProjectSupervision.App
             get { return _id; }
             set {
                 // Null is refused here because equality and hashing read _id without a null check.
-                if((object)value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
+                if(value == null) throw new ArgumentOutOfRangeException("Null value not allowed for Id", value, "null");
                 // The limit is measured in characters, so 36 fits a hyphenated GUID string
                 // exactly.
                 if(value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Id", value, value.ToString());
@@ -131,7 +131,7 @@ namespace ProjectSupervision.App
             get { return _gcid; }
             set {
                 // Unlike Id, this field accepts null and allows an empty value.
-                if((object)value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Gcid", value, value.ToString());
+                if(value != null && value.Length > 36) throw new ArgumentOutOfRangeException("Invalid value for Gcid", value, value.ToString());
                                 _gcid = value;
             }
         }
@@ -145,7 +145,7 @@ namespace ProjectSupervision.App
             set {
                 // The limit of 200 matches the VARCHAR width noted below. A longer value throws
                 // and leaves the previous value unchanged.
-                if((object)value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for EquipmentProjectName", value, value.ToString());
+                if(value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for EquipmentProjectName", value, value.ToString());
                                 _sbxmmc = value;
             }
         }
@@ -158,7 +158,7 @@ namespace ProjectSupervision.App
             get { return _xxjd; }
             set {
                 // Stored as free text, so no format is enforced beyond the length.
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProgressStage", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProgressStage", value, value.ToString());
                                 _xxjd = value;
             }
         }
@@ -170,7 +170,7 @@ namespace ProjectSupervision.App
         {
             get { return _sgqybh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ConstructionUnitCode", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ConstructionUnitCode", value, value.ToString());
                                 _sgqybh = value;
             }
         }
@@ -182,7 +182,7 @@ namespace ProjectSupervision.App
         {
             get { return _xmfzrbh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLeaderCode", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLeaderCode", value, value.ToString());
                                 _xmfzrbh = value;
             }
         }
@@ -194,7 +194,7 @@ namespace ProjectSupervision.App
         {
             get { return _qyfzrbh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for EnterpriseLeaderCode", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for EnterpriseLeaderCode", value, value.ToString());
                                 _qyfzrbh = value;
             }
         }
@@ -206,7 +206,7 @@ namespace ProjectSupervision.App
         {
             get { return _jldwbh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SupervisorCode", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for SupervisorCode", value, value.ToString());
                                 _jldwbh = value;
             }
         }
@@ -218,7 +218,7 @@ namespace ProjectSupervision.App
         {
             get { return _zjlgcsbh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ChiefEngineerCode", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ChiefEngineerCode", value, value.ToString());
                                 _zjlgcsbh = value;
             }
         }
@@ -232,7 +232,7 @@ namespace ProjectSupervision.App
             set {
                 // Company and unit names allow 200 characters, while their codes and people fields
                 // allow 50.
-                if((object)value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for ConstructionCompany", value, value.ToString());
+                if(value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for ConstructionCompany", value, value.ToString());
                                 _sgqy = value;
             }
         }
@@ -244,7 +244,7 @@ namespace ProjectSupervision.App
         {
             get { return _gcmc; }
             set {
-                if((object)value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for ProjectName", value, value.ToString());
+                if(value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for ProjectName", value, value.ToString());
                                 _gcmc = value;
             }
         }
@@ -256,7 +256,7 @@ namespace ProjectSupervision.App
         {
             get { return _sgxkzh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for PermitNumber", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for PermitNumber", value, value.ToString());
                                 _sgxkzh = value;
             }
         }
@@ -268,7 +268,7 @@ namespace ProjectSupervision.App
         {
             get { return _gcdd; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLocation", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLocation", value, value.ToString());
                                 _gcdd = value;
             }
         }
@@ -280,7 +280,7 @@ namespace ProjectSupervision.App
         {
             get { return _ssqy; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Ssqy", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Ssqy", value, value.ToString());
                                 _ssqy = value;
             }
         }
@@ -292,7 +292,7 @@ namespace ProjectSupervision.App
         {
             get { return _jglx; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for StructureType", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for StructureType", value, value.ToString());
                                 _jglx = value;
             }
         }
@@ -306,7 +306,7 @@ namespace ProjectSupervision.App
             set {
                 // Floor count is held as text. A numeric value is not checked, only the
                 // 50-character limit.
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Floors", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for Floors", value, value.ToString());
                                 _cs = value;
             }
         }
@@ -319,7 +319,7 @@ namespace ProjectSupervision.App
             get { return _jzmj; }
             set {
                 // Area is also text, so units and number format are up to the caller.
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for FloorArea", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for FloorArea", value, value.ToString());
                                 _jzmj = value;
             }
         }
@@ -331,7 +331,7 @@ namespace ProjectSupervision.App
         {
             get { return _xmfzr; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLeader", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectLeader", value, value.ToString());
                                 _xmfzr = value;
             }
         }
@@ -343,7 +343,7 @@ namespace ProjectSupervision.App
         {
             get { return _xmlxdh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectPhone", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ProjectPhone", value, value.ToString());
                                 _xmlxdh = value;
             }
         }
@@ -355,7 +355,7 @@ namespace ProjectSupervision.App
         {
             get { return _qyfzr; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for EnterpriseLeader", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for EnterpriseLeader", value, value.ToString());
                                 _qyfzr = value;
             }
         }
@@ -367,7 +367,7 @@ namespace ProjectSupervision.App
         {
             get { return _qylxdh; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for EnterprisePhone", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for EnterprisePhone", value, value.ToString());
                                 _qylxdh = value;
             }
         }
@@ -379,7 +379,7 @@ namespace ProjectSupervision.App
         {
             get { return _jsdw; }
             set {
-                if((object)value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for BuildingOwner", value, value.ToString());
+                if(value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for BuildingOwner", value, value.ToString());
                                 _jsdw = value;
             }
         }
@@ -393,7 +393,7 @@ namespace ProjectSupervision.App
             set {
                 // This is a plain length check. Uniqueness of the number is not enforced by this
                 // class.
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for RecordNumber", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for RecordNumber", value, value.ToString());
                                 _ajh = value;
             }
         }
@@ -405,7 +405,7 @@ namespace ProjectSupervision.App
         {
             get { return _jldw; }
             set {
-                if((object)value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for SupervisionUnit", value, value.ToString());
+                if(value != null && value.Length > 200) throw new ArgumentOutOfRangeException("Invalid value for SupervisionUnit", value, value.ToString());
                                 _jldw = value;
             }
         }
@@ -417,7 +417,7 @@ namespace ProjectSupervision.App
         {
             get { return _zjlgcs; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ChiefEngineer", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for ChiefEngineer", value, value.ToString());
                                 _zjlgcs = value;
             }
         }
@@ -448,7 +448,7 @@ namespace ProjectSupervision.App
         {
             get { return _cymbdj; }
             set {
-                if((object)value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for AwardTargetLevel", value, value.ToString());
+                if(value != null && value.Length > 50) throw new ArgumentOutOfRangeException("Invalid value for AwardTargetLevel", value, value.ToString());
                                 _cymbdj = value;
             }
         }
@@ -491,7 +491,7 @@ namespace ProjectSupervision.App
             set {
                 // The measure and opinion texts share a 5000-character limit. Length counts UTF-16
                 // units, so Chinese text of 5000 characters is still accepted.
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for SafetyMeasures", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for SafetyMeasures", value, value.ToString());
                                 _aqsccs = value;
             }
         }
@@ -503,7 +503,7 @@ namespace ProjectSupervision.App
         {
             get { return _wmsgcs; }
             set {
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for CivilizedMeasures", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for CivilizedMeasures", value, value.ToString());
                                 _wmsgcs = value;
             }
         }
@@ -515,7 +515,7 @@ namespace ProjectSupervision.App
         {
             get { return _ambm; }
             set {
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Ambm", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for Ambm", value, value.ToString());
                                 _ambm = value;
             }
         }
@@ -529,7 +529,7 @@ namespace ProjectSupervision.App
             set {
                 // Each reviewer's opinion is stored independently. Setting one does not change
                 // State or the check fields.
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for BuildingOwnerOpinion", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for BuildingOwnerOpinion", value, value.ToString());
                                 _jsdwyj = value;
             }
         }
@@ -541,7 +541,7 @@ namespace ProjectSupervision.App
         {
             get { return _jldwyj; }
             set {
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for SupervisionOpinion", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for SupervisionOpinion", value, value.ToString());
                                 _jldwyj = value;
             }
         }
@@ -553,7 +553,7 @@ namespace ProjectSupervision.App
         {
             get { return _glsyj; }
             set {
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for ManagementOpinion", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for ManagementOpinion", value, value.ToString());
                                 _glsyj = value;
             }
         }
@@ -566,7 +566,7 @@ namespace ProjectSupervision.App
             get { return _lhhyj; }
             set {
                 // The joint opinion has the same 5000-character limit as the individual opinions.
-                if((object)value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for JointOpinion", value, value.ToString());
+                if(value != null && value.Length > 5000) throw new ArgumentOutOfRangeException("Invalid value for JointOpinion", value, value.ToString());
                                 _lhhyj = value;
             }
         }
@@ -580,7 +580,7 @@ namespace ProjectSupervision.App
             set {
                 // State allows up to 20 characters here, whereas the contractor record's State
                 // allows only one.
-                if((object)value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for State", value, value.ToString());
+                if(value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for State", value, value.ToString());
                                 _state = value;
             }
         }
@@ -592,7 +592,7 @@ namespace ProjectSupervision.App
         {
             get { return _checkuser; }
             set {
-                if((object)value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CheckUser", value, value.ToString());
+                if(value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CheckUser", value, value.ToString());
                                 // Approver and creator names share the 20-character limit.
                                 _checkuser = value;
             }
@@ -615,7 +615,7 @@ namespace ProjectSupervision.App
         {
             get { return _createuser; }
             set {
-                if((object)value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUser", value, value.ToString());
+                if(value != null && value.Length > 20) throw new ArgumentOutOfRangeException("Invalid value for CreateUser", value, value.ToString());
                                 _createuser = value;
             }
         }
@@ -638,7 +638,7 @@ namespace ProjectSupervision.App
             set {
                 // Only the one-character length is enforced. The P and N flags named above are not
                 // validated.
-                if((object)value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for StateTorP", value, value.ToString());
+                if(value != null && value.Length > 1) throw new ArgumentOutOfRangeException("Invalid value for StateTorP", value, value.ToString());
                                 _stateTorP = value;
             }
         }
